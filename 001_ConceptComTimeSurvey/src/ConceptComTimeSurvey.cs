@@ -395,4 +395,65 @@ namespace ConceptComTimeSurvey {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RestoreOriginal();
     }
+
+    /// <summary>
+    /// Events of cptTimeSurveyQty as .NET events. When a caller subscribes on the COM object, the
+    /// runtime reads ComEventInterface, creates the provider with that object and calls it.
+    /// </summary>
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
+    public interface __cptTimeSurveyQty_Event {
+        
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+    }
+    
+    /// <summary>
+    /// Coclass interfaces: each shares the Guid of its _ interface, and CoClass makes
+    /// `new cptTimeSurvey()` create its wrapper class.
+    /// </summary>
+    [ComImport()]
+    [Guid("4B809100-A3B1-446D-A98E-A022E58277B7")]
+    [CoClass(typeof(cptTimeSurveyClass))]
+    public interface cptTimeSurvey : _cptTimeSurvey {
+    }
+    
+    [ComImport()]
+    [Guid("31BF7023-76CC-4E14-B352-9312894B9AE3")]
+    [CoClass(typeof(cptTimeSurveyDetClass))]
+    public interface cptTimeSurveyDet : _cptTimeSurveyDet {
+    }
+    
+    [ComImport()]
+    [Guid("904B079D-D58D-4C55-B133-4631A06E38BA")]
+    [CoClass(typeof(cptTimeSurveyDetsClass))]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets {
+    }
+    
+    [ComImport()]
+    [Guid("CB818913-9CBC-4951-82A6-2B69544580BE")]
+    [CoClass(typeof(cptTimeSurveyErrsClass))]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs {
+    }
+    
+    [ComImport()]
+    [Guid("E949CE14-9C6A-4974-8CBF-CB6C0C6A19F5")]
+    [CoClass(typeof(cptTimeSurveyObjClass))]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj {
+    }
+    
+    [ComImport()]
+    [Guid("C1CE1F13-4B50-4767-A313-8923FDEBFE5E")]
+    [CoClass(typeof(cptTimeSurveyQtyClass))]
+    public interface cptTimeSurveyQty : _cptTimeSurveyQty, __cptTimeSurveyQty_Event {
+    }
+    
+    public enum xn_eTimeSurveyProductionSheets {
+    }
+    
+    public enum xn_eWriteAndCheckRollBacks {
+        eRollBackOnError,
+    }
+    
+    public enum xn_eTimeSurveyModes {
+        eSurveyModeProduction,
+    }
 }

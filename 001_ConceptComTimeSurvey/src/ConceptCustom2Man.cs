@@ -318,5 +318,8 @@ namespace ConceptComTimeSurvey {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809354)]
         public extern virtual void RestoreOriginal();
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public extern virtual event ConceptComTimeSurvey.__cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
     }
 }

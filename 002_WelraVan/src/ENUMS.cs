@@ -70,4 +70,8 @@ namespace WelraVan
         efLf = 1,
         efNoFolding = 2,
     }
+
+    public enum xn_eSystemMetrics
+    {
+    }
 }

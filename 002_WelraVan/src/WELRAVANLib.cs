@@ -80,4 +80,26 @@ namespace WelraVan
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __xnTimer_OnTimerEventHandler();
+
+    /// <summary>
+    /// The events of __xnDialogs as .NET events. The runtime reads ComEventInterface to create the
+    /// provider when a caller subscribes on the COM object.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+    }
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
 }
