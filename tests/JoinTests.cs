@@ -41,4 +41,16 @@ public class JoinTests
             Assert.True(eventInterface.IsAssignableFrom(attribute.EventProvider));
         }
     }
+
+    [Fact]
+    public void ErrorsEnumeratorNamesNoMarshalerMissingFromThisRuntime()
+    {
+        // foreach over cptTimeSurveyErrs calls GetEnumerator, whose return marshaling the runtime
+        // must be able to load.
+        foreach (var type in new[] { typeof(_cptTimeSurveyErrs), typeof(cptTimeSurveyErrsClass) })
+        {
+            var returned = type.GetMethod("GetEnumerator").ReturnParameter;
+            Assert.Null(Record.Exception(() => returned.GetCustomAttributes(false)));
+        }
+    }
 }

@@ -339,15 +339,13 @@ namespace ConceptComTimeSurvey {
     public interface _cptTimeSurveyErrs : System.Collections.IEnumerable {
         
         /// <summary>
-        /// Dispatch id -4 is the standard COM new-enum id. The custom marshaler turns the returned
-        /// enumerator into an IEnumerator, so foreach works over the errors.
+        /// Dispatch id -4 is the standard COM new-enum id. The runtime's own marshaler for an
+        /// IEnumerator return turns the returned enumerator into an IEnumerator, so foreach works
+        /// over the errors.
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(((short)(64)))]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
-            ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
-            "50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
 

@@ -254,15 +254,12 @@ namespace ConceptComTimeSurvey {
     public class cptTimeSurveyErrsClass : ConceptComTimeSurvey._cptTimeSurveyErrs, ConceptComTimeSurvey.cptTimeSurveyErrs, System.Collections.IEnumerable {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM, the standard enumerator slot, and TypeLibFunc 64 marks the
-        /// member hidden. The custom marshaler wraps the COM IEnumVARIANT in a managed IEnumerator;
-        /// its assembly name and version must match the runtime that loads it.
+        /// member hidden. The runtime's own marshaler for an IEnumerator return wraps the COM
+        /// IEnumVARIANT in a managed IEnumerator.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
-            ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
-            "d50a3a")]
         public extern virtual System.Collections.IEnumerator GetEnumerator();
     }
 
