@@ -142,7 +142,7 @@ namespace ConceptComTimeSurvey {
     [ComImport()]
     [Guid("F90B9520-C320-4323-887F-321B4FEF869A")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4240)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface __cptTimeSurveyQty {
         
         /// <summary>
@@ -162,7 +162,7 @@ namespace ConceptComTimeSurvey {
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
     
     [Guid("4B809100-A3B1-446D-A98E-A022E58277B7")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [ComConversionLoss()]
     [ComImport()]
     public interface _cptTimeSurvey {
@@ -306,7 +306,7 @@ namespace ConceptComTimeSurvey {
     }
 
     [Guid("31BF7023-76CC-4E14-B352-9312894B9AE3")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [ComImport()]
     public interface _cptTimeSurveyDet {
         
@@ -316,7 +316,7 @@ namespace ConceptComTimeSurvey {
     }
 
     [Guid("904B079D-D58D-4C55-B133-4631A06E38BA")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [ComImport()]
     public interface _cptTimeSurveyDets {
         
@@ -334,7 +334,7 @@ namespace ConceptComTimeSurvey {
     }
 
     [Guid("CB818913-9CBC-4951-82A6-2B69544580BE")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [ComImport()]
     public interface _cptTimeSurveyErrs : System.Collections.IEnumerable {
         
@@ -345,12 +345,12 @@ namespace ConceptComTimeSurvey {
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 
     [Guid("E949CE14-9C6A-4974-8CBF-CB6C0C6A19F5")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [ComImport()]
     public interface _cptTimeSurveyObj {
         
@@ -385,7 +385,7 @@ namespace ConceptComTimeSurvey {
     }
 
     [Guid("C1CE1F13-4B50-4767-A313-8923FDEBFE5E")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [ComImport()]
     public interface _cptTimeSurveyQty {
         

@@ -2,13 +2,13 @@ namespace ConceptComTimeSurvey {
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass. ComImport makes `new cptTimeSurveyClass()`
     /// activate the COM object whose CLSID is in the Guid below, so that Guid must not change.
-    /// TypeLibType 2 is the "can create" flag, which allows that activation. ComConversionLoss
+    /// The TypeLibType flag FCanCreate allows that activation. ComConversionLoss
     /// marks that some type information was lost on import, so the exposed signatures may cover
     /// less than the COM side offers.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("85C921EB-862A-4AF7-ABC4-5FBD9F81648B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     public class cptTimeSurveyClass : ConceptComTimeSurvey._cptTimeSurvey, ConceptComTimeSurvey.cptTimeSurvey {
@@ -226,7 +226,7 @@ namespace ConceptComTimeSurvey {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7A8B1E7A-C8C0-41EF-9791-795B5EEB490D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class cptTimeSurveyDetsClass : ConceptComTimeSurvey._cptTimeSurveyDets, ConceptComTimeSurvey.cptTimeSurveyDets {
         /// <summary>
@@ -253,13 +253,13 @@ namespace ConceptComTimeSurvey {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class cptTimeSurveyErrsClass : ConceptComTimeSurvey._cptTimeSurveyErrs, ConceptComTimeSurvey.cptTimeSurveyErrs, System.Collections.IEnumerable {
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, the standard enumerator slot, and TypeLibFunc 64 marks the
+        /// DispId -4 is DISPID_NEWENUM, the standard enumerator slot, and FHidden marks the
         /// member hidden. The runtime's own marshaler for an IEnumerator return wraps the COM
         /// IEnumVARIANT in a managed IEnumerator.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public extern virtual System.Collections.IEnumerator GetEnumerator();
     }
 
@@ -269,7 +269,7 @@ namespace ConceptComTimeSurvey {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F852D6E4-5D22-4D5D-9F2B-4852493A95CD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class cptTimeSurveyObjClass : ConceptComTimeSurvey._cptTimeSurveyObj, ConceptComTimeSurvey.cptTimeSurveyObj {
         /// <summary>

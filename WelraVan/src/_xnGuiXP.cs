@@ -6,7 +6,7 @@ namespace WelraVan
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("E4B57A12-1762-4E7B-BD22-F9CDAF411A34")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     public interface _xnGuiXP
     {
         

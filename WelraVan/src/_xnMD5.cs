@@ -5,7 +5,7 @@ namespace WelraVan
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B357B833-6D95-4748-8CEE-2046EF921BF6")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     public interface _xnMD5
     {
         
