@@ -22,7 +22,7 @@ namespace ConceptComTimeSurvey {
         public void ChangeRilRight() {
             // The delegate may still be null, either while the helper is being wired up or if it
             // was registered with null, so the call is guarded.
-            if ((this.m_ChangeRilRightDelegate != null)) {
+            if (this.m_ChangeRilRightDelegate != null) {
                 m_ChangeRilRightDelegate();
             }
         }
@@ -49,13 +49,11 @@ namespace ConceptComTimeSurvey {
         private IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// Create a connection piont
+        /// Create a connection point
         /// </summary>
         private void Init() {
-            IConnectionPoint pCP = null;
             Guid eventGuid = new Guid(new byte[] { 32, 149, 11, 249, 32, 195, 35, 67, 136, 127, 50, 27, 79, 239, 134, 154 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -69,16 +67,14 @@ namespace ConceptComTimeSurvey {
             lock(this) {
                 // The connection point is found only on the first add, and again on the first add
                 // after the last handler is removed.
-                if ((this.m_ConnectionPoint == null)) {
+                if (this.m_ConnectionPoint == null) {
                     this.Init();
                 }
                 __cptTimeSurveyQty_SinkHelper helper = new __cptTimeSurveyQty_SinkHelper();
-                int cookie = 0;
                 // Advise the connection point.
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
                 // The cookie returned by Advise is the only way to Unadvise this helper later, so
                 // it is stored on the helper itself.
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is set only after Advise returns. An event arriving in between
                 // finds a null delegate and is dropped by the check in ChangeRilRight.
                 helper.m_ChangeRilRightDelegate = eh;
@@ -92,22 +88,21 @@ namespace ConceptComTimeSurvey {
         /// <param name="eh">A pointer to the __cptTimeSurveyQty event</param>
         public void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler eh) {
             lock(this) {
-                if ((this.m_aEventSinkHelpers != null)) {
+                if (this.m_aEventSinkHelpers != null) {
                     int len = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < len); i = (i + 1)) {
-                        __cptTimeSurveyQty_SinkHelper helper = ((__cptTimeSurveyQty_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                    for (int i = 0; i < len; i++) {
+                        __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[i];
                         // Handlers are matched by delegate equality. Only the first match is
                         // removed because of the break, so a handler added twice must be removed
                         // twice.
-                        if (((helper.m_ChangeRilRightDelegate != null) 
-                                    && (helper.m_ChangeRilRightDelegate.Equals(eh) == true))) {
+                        if (helper.m_ChangeRilRightDelegate != null && helper.m_ChangeRilRightDelegate.Equals(eh)) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // len was read before RemoveAt, so len <= 1 means the list is now
                             // empty. Releasing the connection point and nulling the list returns
                             // the provider to its starting state, so the next add_ChangeRilRight
                             // runs Init again.
-                            if ((len <= 1)) {
+                            if (len <= 1) {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
@@ -126,7 +121,7 @@ namespace ConceptComTimeSurvey {
         public __cptTimeSurveyQty_EventProvider(object control) {
             // The cast throws InvalidCastException when the control does not implement
             // IConnectionPointContainer. Nothing is advised until an event handler is added.
-            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(control));
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)control;
         }
         
         public void Dispose() {

@@ -27,10 +27,10 @@ namespace ConceptComTimeSurvey {
         private void Finalize() {
             lock(this) {
                 try {
-                    if ((this.m_ConnectionPoint != null)) {
+                    if (this.m_ConnectionPoint != null) {
                         int len = this.m_aEventSinkHelpers.Count;
-                        for (int i = 0; (i < len); i = (i + 1)) {
-                            __cptTimeSurveyQty_SinkHelper helper = ((__cptTimeSurveyQty_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        for (int i = 0; i < len; i++) {
+                            __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[i];
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);

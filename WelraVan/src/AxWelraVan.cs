@@ -120,15 +120,13 @@ namespace WelraVan
         /// </summary>
         void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
             // These are the identifying bytes of the outgoing event interface that
             // FindConnectionPoint looks up on the container.
-            System.Guid tmpGuid = new System.Guid(new byte[] { (byte)0x28, (byte)0x9A, (byte)0x7E, (byte)0x35, (byte)0x4B, (byte)0xDB, (byte)0x7E, (byte)0x42, (byte)0xA2, (byte)0xE2, (byte)0xCB, (byte)0x5A, (byte)0x00, (byte)0xD2, (byte)0xBF, (byte)0x29 });
+            System.Guid eventGuid = new System.Guid(new byte[] { 0x28, 0x9A, 0x7E, 0x35, 0x4B, 0xDB, 0x7E, 0x42, 0xA2, 0xE2, 0xCB, 0x5A, 0x00, 0xD2, 0xBF, 0x29 });
 
             // If the container does not support this interface, FindConnectionPoint fails with a
             // COM exception and the add that triggered Init fails too.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pLocalConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pLocalConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out m_ConnectionPoint);
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -146,12 +144,10 @@ namespace WelraVan
                 }
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
                 // The sink is advised before its delegate is assigned. An event raised in between
                 // reaches a sink whose delegate is still null and is dropped. If Advise throws,
                 // the sink is never added to the list.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_WMCommandDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -178,7 +174,7 @@ namespace WelraVan
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate equality matches on target and method. Only the first matching
                         // sink is removed, so a handler added twice needs two removes.
-                        if (((sinkHelper.m_WMCommandDelegate != null) && sinkHelper.m_WMCommandDelegate.Equals(handler)))
+                        if (sinkHelper.m_WMCommandDelegate != null && sinkHelper.m_WMCommandDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -218,9 +214,7 @@ namespace WelraVan
                 // The InitDialog add follows the same order as add_WMCommand: Advise first, then
                 // store the cookie and delegate, then add the sink to the list.
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_InitDialogDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -241,7 +235,7 @@ namespace WelraVan
                     for (int i = 0; i < count; i++)
                     {
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
-                        if (((sinkHelper.m_InitDialogDelegate != null) && sinkHelper.m_InitDialogDelegate.Equals(handler)))
+                        if (sinkHelper.m_InitDialogDelegate != null && sinkHelper.m_InitDialogDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -278,9 +272,7 @@ namespace WelraVan
                 // The FileChange add uses the same sequence: Advise, store the cookie and
                 // delegate, then add the sink to the list.
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FileChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -301,7 +293,7 @@ namespace WelraVan
                     for (int i = 0; i < count; i++)
                     {
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
-                        if (((sinkHelper.m_FileChangeDelegate != null) && sinkHelper.m_FileChangeDelegate.Equals(handler)))
+                        if (sinkHelper.m_FileChangeDelegate != null && sinkHelper.m_FileChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -338,9 +330,7 @@ namespace WelraVan
                 // The FolderChange add uses the same sequence: Advise, store the cookie and
                 // delegate, then add the sink to the list.
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FolderChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -361,7 +351,7 @@ namespace WelraVan
                     for (int i = 0; i < count; i++)
                     {
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
-                        if (((sinkHelper.m_FolderChangeDelegate != null) && sinkHelper.m_FolderChangeDelegate.Equals(handler)))
+                        if (sinkHelper.m_FolderChangeDelegate != null && sinkHelper.m_FolderChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -398,9 +388,7 @@ namespace WelraVan
                 // The DialogOK add uses the same sequence. An OK event that arrives before the
                 // delegate is assigned leaves bCancel unchanged.
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DialogOKDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -421,7 +409,7 @@ namespace WelraVan
                     for (int i = 0; i < count; i++)
                     {
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
-                        if (((sinkHelper.m_DialogOKDelegate != null) && sinkHelper.m_DialogOKDelegate.Equals(handler)))
+                        if (sinkHelper.m_DialogOKDelegate != null && sinkHelper.m_DialogOKDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -458,9 +446,7 @@ namespace WelraVan
                 // The TypeChange add uses the same sequence: Advise, store the cookie and
                 // delegate, then add the sink to the list.
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_TypeChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -481,7 +467,7 @@ namespace WelraVan
                     for (int i = 0; i < count; i++)
                     {
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
-                        if (((sinkHelper.m_TypeChangeDelegate != null) && sinkHelper.m_TypeChangeDelegate.Equals(handler)))
+                        if (sinkHelper.m_TypeChangeDelegate != null && sinkHelper.m_TypeChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -518,9 +504,7 @@ namespace WelraVan
                 // The DialogClose add uses the same sequence: Advise, store the cookie and
                 // delegate, then add the sink to the list.
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DialogCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -541,7 +525,7 @@ namespace WelraVan
                     for (int i = 0; i < count; i++)
                     {
                         __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
-                        if (((sinkHelper.m_DialogCloseDelegate != null) && sinkHelper.m_DialogCloseDelegate.Equals(handler)))
+                        if (sinkHelper.m_DialogCloseDelegate != null && sinkHelper.m_DialogCloseDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -571,7 +555,7 @@ namespace WelraVan
         /// </summary>
         public __xnDialogs_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>
@@ -619,11 +603,9 @@ namespace WelraVan
         /// </summary>
         void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
-            System.Guid tmpGuid = new System.Guid(new byte[] { (byte)0x5C, (byte)0x43, (byte)0xC1, (byte)0x4B, (byte)0xCB, (byte)0x46, (byte)0x08, (byte)0x42, (byte)0x82, (byte)0x81, (byte)0xE3, (byte)0x7F, (byte)0x56, (byte)0xE4, (byte)0x2C, (byte)0x39 });
+            System.Guid eventGuid = new System.Guid(new byte[] { 0x5C, 0x43, 0xC1, 0x4B, 0xCB, 0x46, 0x08, 0x42, 0x82, 0x81, 0xE3, 0x7F, 0x56, 0xE4, 0x2C, 0x39 });
 
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pLocalConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pLocalConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out m_ConnectionPoint);
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -639,11 +621,9 @@ namespace WelraVan
                 }
 
                 __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
-                int cookie;
                 // Advise runs before the delegate is assigned, so a tick that arrives in between
                 // is dropped.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnTimerDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -665,7 +645,7 @@ namespace WelraVan
                     {
                         __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[i];
                         // Only the first sink whose delegate equals the handler is removed.
-                        if (((sinkHelper.m_OnTimerDelegate != null) && sinkHelper.m_OnTimerDelegate.Equals(handler)))
+                        if (sinkHelper.m_OnTimerDelegate != null && sinkHelper.m_OnTimerDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -695,7 +675,7 @@ namespace WelraVan
         /// </summary>
         public __xnTimer_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>
